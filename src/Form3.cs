@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows;
+using System.Media;
+
+namespace kelimeoyunu
+{
+    public partial class Form3 : Form
+    {
+        public string cevap;
+        public int count;
+        public int Sayi;
+        public int satir_sayisi;
+        public int dakika=0;
+        public int saniye = 0;
+        public int puan;
+        public static int puan_2;
+        public static string saat;
+        
+        List<Label> _harf =new List<Label>(); // 1-N  ilişkisi harf listesi 
+ 
+        
+        public Form3()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Ends the game by clearing each tile and turning it pink.
+        /// </summary>
+        public void oyun_bitti()
+        {
+            foreach (Label _harfler in _harf)
+            {
+                _harfler.BackColor = (Color.Pink); //oyun bittiyse kelimeyi al.
+                _harfler.Text = ""; //oyun bitti harfleri al.
+            }
+        }
+        public void puan_arttir()//puan arttır bölümü her seferinde puan alanını 1 arttır.
+        {
+            // The score is read back from label_2, so that label must always hold an integer text
+            // or Convert throws.
+            puan = Convert.ToInt32(label_2.Text) + 1; 
+            label_2.Text = Convert.ToString(puan); //label 2 ye puanları yazdır.
+        }
+        public void puan_azalt() //puan azaltma bölümü
+        {
+            puan = Convert.ToInt32(label_2.Text) - 1;
+            // puan_2 is static and is updated only when points are lost, never when they are
+            // gained.
+            puan_2 = puan;
+            label_2.Text = Convert.ToString(puan);//label 2 ye puanları yazdır.
+        }
+        public void sayac() //timer ile süre geçirme.
+        {
+            // Minutes must be taken before the modulo reduces the seconds, for example 75 seconds
+            // gives "01:15".
+            dakika = saniye / 60;
+            saniye = saniye % 60;
+            saat = dakika.ToString("00") + ":" + saniye.ToString("00");
+        }
+        public void sakla() //görünmez_kelime butonu ile harfleri görünmez leştir. ve görünmez kelime butonunu görünmez kılar.
+        {
+            foreach (Label _harfler in _harf) 
+            {
+                _harfler.Visible = (false);
+            }
+            btnShowWord.Visible = (false);
+        }
+
+        public void goster() //geri getir
+        {
+            foreach (Label _harfler in _harf)
+            {
+                _harfler.Visible = (true);
+            }
+            btnShowWord.Visible = (true);
+        }
+        /// <summary>
+        /// Clears the tiles, awards a point, then loads a word one letter longer than the current
+        /// one.
+        /// </summary>
+        public void sifirla()//tekrar yap açılır açılmaz bir sonraki kelimeye geç. 
+        {
+            foreach (Label _harfler in _harf)
+            {
+                _harfler.Visible = (true);
+                _harfler.BackColor = (Color.LightBlue);
+                _harfler.Text = "";
+            }
+            puan_arttir();
+            soru_cek(count + 1);
+        }
+
+        public void soru_cek(int harf_sayisi)
+        {
+            count = harf_sayisi;
+
+            // This must run before the list is cleared, and _harf must already hold at least one
+            // tile or indexing throws.
+            satir_sayisi = label1.Height / _harf[0].Height; //kac satir :)
+
+            _harf.Clear();
+            foreach (Control ctrl in this.Controls) //kontroller geziliyor
+            {
+                if (ctrl is Label) //eger label ekleniyorsa
+                {
+                    foreach (Label harflerim in label1.Controls) //bütün label burda tanımlıyoruz.
+                    {
+                        // Only labels inside label1 whose name contains lblWordCharacter count as
+                        // letter tiles.
+                        if (harflerim.Name.Contains("lblWordCharacter"))
+                            _harf.Add(harflerim);
+                    }
+                }
+            }
+            foreach (Label labelItem in _harf) //çağırıyoruz.
+            {
+                /*
+                 * her bir harfi liste ile 1+ ilişkide tutuyoruz.
+                 */
+                Sayi = Convert.ToInt32(labelItem.TabIndex); //bu biziim için diziler içinde beklemek gibi.
+                labelItem.Text = "";
+                // Tiles whose TabIndex is below the letter count are shaded as letters, and the
+                // rest stay transparent.
+                if (Sayi < harf_sayisi)
+                {
+                    labelItem.BackColor = (Color.LightBlue); //harfleri ufak bir kutuya koyuyor :)
+                }
+                else
+                    labelItem.BackColor = (Color.Transparent); //boşlukları bile renklendir ki nerede boşluk nerede harf anlaşılsın
+            }
+            char[] kelime;
+            if (harf_sayisi == 1) //eğer harf 1 olursa tek harfli bu şekilde çağırıyor.
+            {
+                // A one-letter word uses entry 0.
+                kelime = Gecici_tas_toprak_l.tas_toprak_l_Dizi[harf_sayisi - 1].ToString().ToCharArray();
+                cevap = Gecici_tas_toprak_l.tas_toprak_l_Dizi[harf_sayisi - 1];
+                Console.WriteLine(Gecici_tas_toprak_l.tas_toprak_l_Dizi[harf_sayisi - 1]);
+            }
+
+            else
+            { //eğer harf birden fazla ise bu şekilde çağırıyor
+                // A word of n letters uses entry n-2, and anything from 7 upward falls back to 5,
+                // so 9 letters read entry 5.
+                int aktif_kelime_indeksi = harf_sayisi - 2;
+
+                if (aktif_kelime_indeksi >= 7)
+                    aktif_kelime_indeksi = 5;
+
+                kelime = Gecici_tas_toprak_l.tas_toprak_l_Dizi[aktif_kelime_indeksi].ToString().ToCharArray();
+                cevap = Gecici_tas_toprak_l.tas_toprak_l_Dizi[aktif_kelime_indeksi];
+                Console.WriteLine(Gecici_tas_toprak_l.tas_toprak_l_Dizi[aktif_kelime_indeksi]);
+            }
+            // The integer division makes each tile 50 wide on one row, so 5 letters give a width
+            // of 250.
+            label1.Width = harf_sayisi * (50 / satir_sayisi);
+            // With one row, 12 letters give 12*50+25 = 625, and the extra 25 appears only above 10
+            // letters.
+            label1.Height = (harf_sayisi / satir_sayisi) * 50 + ((harf_sayisi > 10) ? 25 : 0); //kesirli sayı gelmemesi için böyle satır yapıyoruz.
+            //eğer onluk sayı girersek 25 lik boşluk bırak altına ekle.
+            label1.Left = (panel1.Width / 2 - label1.Width / 2);
+            label1.Top = 10;
+            //kelimenin panelimizin göze hoş gelen bir yere gelmesi için ayarlamalar yapıyoruz.
+            for (int i = 0; i < Math.Min(harf_sayisi, kelime.Length); i++) 
+            //min formül şu şekilde 5<3 karşılaştırmasında 3 ü döndürür :)
+            {
+                // The Min bound keeps i inside both the tile count and the word's length.
+                _harf[i].Text = kelime[i].ToString();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
