@@ -173,6 +173,46 @@ namespace kelimeoyunu
             }
         }
 
+        private void Form3_Load(object sender, EventArgs e)
+        {
+            _harf.Add(lblWordCharacter1); //soru_cek satır sayısını ilk harften ölçer.
+            soru_cek(1);
+            timer1.Start();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            saniye++;
+            sayac();
+            lblSaat.Text = saat;
+        }
+
+        private void btnNextWord_Click(object sender, EventArgs e)
+        {
+            sifirla();
+        }
+
+        private void btnLosePoint_Click(object sender, EventArgs e)
+        {
+            puan_azalt();
+        }
+
+        private void btnShowWord_Click(object sender, EventArgs e)
+        {
+            sakla();
+        }
+
+        private void btnBringBack_Click(object sender, EventArgs e)
+        {
+            goster();
+        }
+
+        private void btnGameOver_Click(object sender, EventArgs e)
+        {
+            timer1.Stop();
+            oyun_bitti();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
