@@ -158,9 +158,8 @@ namespace kelimeoyunu
             // The integer division makes each tile 50 wide on one row, so 5 letters give a width
             // of 250.
             label1.Width = harf_sayisi * (50 / satir_sayisi);
-            // With one row, 12 letters give 12*50+25 = 625, and the extra 25 appears only above 10
-            // letters.
-            label1.Height = (harf_sayisi / satir_sayisi) * 50 + ((harf_sayisi > 10) ? 25 : 0); //kesirli sayı gelmemesi için böyle satır yapıyoruz.
+            // One row stays 50 high, and the extra 25 appears only above 10 letters.
+            label1.Height = satir_sayisi * 50 + ((harf_sayisi > 10) ? 25 : 0); //kesirli sayı gelmemesi için böyle satır yapıyoruz.
             //eğer onluk sayı girersek 25 lik boşluk bırak altına ekle.
             label1.Left = (panel1.Width / 2 - label1.Width / 2);
             label1.Top = 10;
