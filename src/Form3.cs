@@ -56,9 +56,9 @@ namespace kelimeoyunu
         }
         public void sayac() //timer ile süre geçirme.
         {
-            // Minutes must be taken before the modulo reduces the seconds, for example 75 seconds
-            // gives "01:15".
-            dakika = saniye / 60;
+            // Each full minute in the seconds is carried into the minutes before the modulo reduces
+            // the seconds, for example 75 seconds gives "01:15".
+            dakika += saniye / 60;
             saniye = saniye % 60;
             saat = dakika.ToString("00") + ":" + saniye.ToString("00");
         }
