@@ -137,9 +137,9 @@ namespace kelimeoyunu
             if (harf_sayisi == 1) //eğer harf 1 olursa tek harfli bu şekilde çağırıyor.
             {
                 // A one-letter word uses entry 0.
-                kelime = Gecici_tas_toprak_l.tas_toprak_l_Dizi[harf_sayisi - 1].ToString().ToCharArray();
-                cevap = Gecici_tas_toprak_l.tas_toprak_l_Dizi[harf_sayisi - 1];
-                Console.WriteLine(Gecici_tas_toprak_l.tas_toprak_l_Dizi[harf_sayisi - 1]);
+                kelime = Gecici_Kelimeler.kelime_Dizi[harf_sayisi - 1].ToString().ToCharArray();
+                cevap = Gecici_Kelimeler.kelime_Dizi[harf_sayisi - 1];
+                Console.WriteLine(Gecici_Kelimeler.kelime_Dizi[harf_sayisi - 1]);
             }
 
             else
@@ -151,9 +151,9 @@ namespace kelimeoyunu
                 if (aktif_kelime_indeksi >= 7)
                     aktif_kelime_indeksi = 5;
 
-                kelime = Gecici_tas_toprak_l.tas_toprak_l_Dizi[aktif_kelime_indeksi].ToString().ToCharArray();
-                cevap = Gecici_tas_toprak_l.tas_toprak_l_Dizi[aktif_kelime_indeksi];
-                Console.WriteLine(Gecici_tas_toprak_l.tas_toprak_l_Dizi[aktif_kelime_indeksi]);
+                kelime = Gecici_Kelimeler.kelime_Dizi[aktif_kelime_indeksi].ToString().ToCharArray();
+                cevap = Gecici_Kelimeler.kelime_Dizi[aktif_kelime_indeksi];
+                Console.WriteLine(Gecici_Kelimeler.kelime_Dizi[aktif_kelime_indeksi]);
             }
             // The integer division makes each tile 50 wide on one row, so 5 letters give a width
             // of 250.

@@ -23,7 +23,7 @@ public class Form3Tests : IDisposable
     [Fact]
     public void Start_LaysTheFirstWordOnTheTiles()
     {
-        Assert.Equal(Gecici_tas_toprak_l.tas_toprak_l_Dizi[0], form.cevap);
+        Assert.Equal(Gecici_Kelimeler.kelime_Dizi[0], form.cevap);
         Assert.Equal(Color.LightBlue, Tile(0).BackColor);
         Assert.Equal(form.cevap.Substring(0, 1), Tile(0).Text);
         for (int i = 1; i < 8; i++)
@@ -39,7 +39,7 @@ public class Form3Tests : IDisposable
         for (int n = 2; n <= 4; n++)
         {
             Click("btnNextWord");
-            string word = Gecici_tas_toprak_l.tas_toprak_l_Dizi[n - 2];
+            string word = Gecici_Kelimeler.kelime_Dizi[n - 2];
             Assert.Equal((n - 1).ToString(), Find<Label>("label_2").Text);
             Assert.Equal(word, form.cevap);
             Assert.True(Find<Label>("label1").Width >= n * 50);
