@@ -19,7 +19,7 @@ namespace kelimeoyunu
             this.lblWordCharacter6 = new System.Windows.Forms.Label();
             this.lblWordCharacter7 = new System.Windows.Forms.Label();
             this.lblWordCharacter8 = new System.Windows.Forms.Label();
-            this.label_2 = new System.Windows.Forms.Label();
+            this.lblPuan = new System.Windows.Forms.Label();
             this.lblSaat = new System.Windows.Forms.Label();
             this.btnNextWord = new System.Windows.Forms.Button();
             this.btnLosePoint = new System.Windows.Forms.Button();
@@ -88,10 +88,10 @@ namespace kelimeoyunu
             this.lblWordCharacter8.Size = new System.Drawing.Size(50, 50);
             this.lblWordCharacter8.TabIndex = 7;
             this.lblWordCharacter8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label_2.AutoSize = true;
-            this.label_2.Location = new System.Drawing.Point(12, 112);
-            this.label_2.Name = "label_2";
-            this.label_2.Text = "0";
+            this.lblPuan.AutoSize = true;
+            this.lblPuan.Location = new System.Drawing.Point(12, 112);
+            this.lblPuan.Name = "lblPuan";
+            this.lblPuan.Text = "0";
             this.lblSaat.AutoSize = true;
             this.lblSaat.Location = new System.Drawing.Point(100, 112);
             this.lblSaat.Name = "lblSaat";
@@ -131,7 +131,7 @@ namespace kelimeoyunu
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(484, 218);
             this.Controls.Add(this.panel1);
-            this.Controls.Add(this.label_2);
+            this.Controls.Add(this.lblPuan);
             this.Controls.Add(this.lblSaat);
             this.Controls.Add(this.btnNextWord);
             this.Controls.Add(this.btnLosePoint);
@@ -159,7 +159,7 @@ namespace kelimeoyunu
         private System.Windows.Forms.Label lblWordCharacter6;
         private System.Windows.Forms.Label lblWordCharacter7;
         private System.Windows.Forms.Label lblWordCharacter8;
-        private System.Windows.Forms.Label label_2;
+        private System.Windows.Forms.Label lblPuan;
         private System.Windows.Forms.Label lblSaat;
         private System.Windows.Forms.Button btnNextWord;
         private System.Windows.Forms.Button btnLosePoint;

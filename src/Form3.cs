@@ -41,18 +41,18 @@ namespace kelimeoyunu
         }
         public void puan_arttir()//puan arttır bölümü her seferinde puan alanını 1 arttır.
         {
-            // The score is read back from label_2, so that label must always hold an integer text
+            // The score is read back from lblPuan, so that label must always hold an integer text
             // or Convert throws.
-            puan = Convert.ToInt32(label_2.Text) + 1; 
-            label_2.Text = Convert.ToString(puan); //label 2 ye puanları yazdır.
+            puan = Convert.ToInt32(lblPuan.Text) + 1; 
+            lblPuan.Text = Convert.ToString(puan); //lblPuan'a puanları yazdır.
         }
         public void puan_azalt() //puan azaltma bölümü
         {
-            puan = Convert.ToInt32(label_2.Text) - 1;
+            puan = Convert.ToInt32(lblPuan.Text) - 1;
             // puan_2 is static and is updated only when points are lost, never when they are
             // gained.
             puan_2 = puan;
-            label_2.Text = Convert.ToString(puan);//label 2 ye puanları yazdır.
+            lblPuan.Text = Convert.ToString(puan);//lblPuan'a puanları yazdır.
         }
         public void sayac() //timer ile süre geçirme.
         {

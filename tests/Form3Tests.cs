@@ -40,7 +40,7 @@ public class Form3Tests : IDisposable
         {
             Click("btnNextWord");
             string word = Gecici_Kelimeler.kelime_Dizi[n - 2];
-            Assert.Equal((n - 1).ToString(), Find<Label>("label_2").Text);
+            Assert.Equal((n - 1).ToString(), Find<Label>("lblPuan").Text);
             Assert.Equal(word, form.cevap);
             Assert.True(Find<Label>("label1").Width >= n * 50);
             Assert.Equal(word, string.Concat(Enumerable.Range(0, n).Select(i => Tile(i).Text)));
@@ -52,7 +52,7 @@ public class Form3Tests : IDisposable
     public void LosePoint_CountsDownAndKeepsItInPuan2()
     {
         Click("btnLosePoint");
-        Assert.Equal("-1", Find<Label>("label_2").Text);
+        Assert.Equal("-1", Find<Label>("lblPuan").Text);
         Assert.Equal(-1, Form3.puan_2);
     }
 
