@@ -122,7 +122,7 @@ namespace kelimeoyunu
                 /*
                  * her bir harfi liste ile 1+ ilişkide tutuyoruz.
                  */
-                Sayi = Convert.ToInt32(labelItem.TabIndex); //bu biziim için diziler içinde beklemek gibi.
+                Sayi = labelItem.TabIndex; //bu biziim için diziler içinde beklemek gibi.
                 labelItem.Text = "";
                 // Tiles whose TabIndex is below the letter count are shaded as letters, and the
                 // rest stay transparent.
@@ -137,7 +137,7 @@ namespace kelimeoyunu
             if (harf_sayisi == 1) //eğer harf 1 olursa tek harfli bu şekilde çağırıyor.
             {
                 // A one-letter word uses entry 0.
-                kelime = Gecici_Kelimeler.kelime_Dizi[harf_sayisi - 1].ToString().ToCharArray();
+                kelime = Gecici_Kelimeler.kelime_Dizi[harf_sayisi - 1].ToCharArray();
                 cevap = Gecici_Kelimeler.kelime_Dizi[harf_sayisi - 1];
                 Console.WriteLine(Gecici_Kelimeler.kelime_Dizi[harf_sayisi - 1]);
             }
@@ -151,7 +151,7 @@ namespace kelimeoyunu
                 if (aktif_kelime_indeksi >= 7)
                     aktif_kelime_indeksi = 5;
 
-                kelime = Gecici_Kelimeler.kelime_Dizi[aktif_kelime_indeksi].ToString().ToCharArray();
+                kelime = Gecici_Kelimeler.kelime_Dizi[aktif_kelime_indeksi].ToCharArray();
                 cevap = Gecici_Kelimeler.kelime_Dizi[aktif_kelime_indeksi];
                 Console.WriteLine(Gecici_Kelimeler.kelime_Dizi[aktif_kelime_indeksi]);
             }
